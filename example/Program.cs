@@ -1,0 +1,47 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Starts a scene on the engine stand-in and prints what a player would see.
+/// </summary>
+public static class Program
+{
+	public static int Main(string[] args)
+	{
+		string command = args.Length > 0 ? args[0] : "";
+		switch (command)
+		{
+			case "splash":
+				Splash(args.Length > 1 ? args[1] : null);
+				return 0;
+			default:
+				Console.WriteLine("usage: splash [uk|tr|fr]");
+				return 1;
+		}
+	}
+
+	private static void Splash(string flag)
+	{
+		Engine.SceneLoaded = level =>
+		{
+			Console.WriteLine("scene " + level);
+			Scenes.Build(level);
+			if (level == "Entry")
+			{
+				Console.WriteLine("GameLang " + PlayerPrefs.GetString("GameLang"));
+				Console.WriteLine("Level " + PlayerPrefs.GetInt("Level"));
+			}
+		};
+		Scenes.Splash();
+		Engine.Run(2.1);
+		if (Application.loadedLevelName != "Language" || flag == null) return;
+		Transform button = GameObject.Find("Root").transform.FindChild(flag);
+		if (button == null)
+		{
+			Console.WriteLine("no flag " + flag + " on the Language screen");
+			return;
+		}
+		Scenes.Tap(button.gameObject);
+		Engine.Frame();
+	}
+}
