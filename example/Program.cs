@@ -14,8 +14,16 @@ public static class Program
 			case "splash":
 				Splash(args.Length > 1 ? args[1] : null);
 				return 0;
+			case "timer":
+				int sure = int.Parse(args[1]);
+				int? stop = args.Length > 2 ? int.Parse(args[2]) : (int?)null;
+				Scenes.Countdown(Scenes.Timer(sure), stop.HasValue ? stop.Value + 3 : sure + 2, stop, Console.WriteLine);
+				return 0;
+			case "level":
+				Level(args[1]);
+				return 0;
 			default:
-				Console.WriteLine("usage: splash [uk|tr|fr]");
+				Console.WriteLine("usage: splash [uk|tr|fr] | timer SECONDS [STOP] | level TEXT");
 				return 1;
 		}
 	}
@@ -43,5 +51,18 @@ public static class Program
 		}
 		Scenes.Tap(button.gameObject);
 		Engine.Frame();
+	}
+
+	private static void Level(string text)
+	{
+		ToolLevel badge = Scenes.Level(text);
+		Engine.Frame();
+		foreach (string digit in new[] { "1", "2" })
+		{
+			Transform child = badge.transform.FindChild(digit);
+			SpriteRenderer renderer = child.GetComponent<SpriteRenderer>();
+			Console.WriteLine("\"{0}\": sprite {1} at {2}, {3}", digit, renderer.sprite != null ? renderer.sprite.name : "none",
+				child.localPosition, renderer.enabled ? "shown" : "not shown");
+		}
 	}
 }

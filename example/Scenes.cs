@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 /// <summary>
@@ -28,6 +29,50 @@ public static class Scenes
 			button.AddComponent<BoxCollider>();
 		}
 		return root;
+	}
+
+	public static ToolKumSaati Timer(int sure)
+	{
+		GameObject timer = new GameObject("KumSaati");
+		Child(timer, "TxtZaman").AddComponent<UILabel>();
+		ToolKumSaati tool = timer.AddComponent<ToolKumSaati>();
+		tool.Sure = sure;
+		return tool;
+	}
+
+	/// <summary>
+	/// Starts the countdown and runs it for SECONDS, stopping it at STOP seconds when given; hands
+	/// on each label that it shows and each event that it raises, in order.
+	/// </summary>
+	public static void Countdown(ToolKumSaati timer, double seconds, double? stop, Action<string> show)
+	{
+		UILabel label = timer.transform.FindChild("TxtZaman").GetComponent<UILabel>();
+		string shown = label.text;
+		Action showLabel = () =>
+		{
+			if (label.text != shown) show(shown = label.text);
+		};
+		timer.Events += (param, obj) =>
+		{
+			showLabel();
+			show(param);
+		};
+		timer.StartSure();
+		for (double end = Engine.Time + seconds; Engine.Time < end; showLabel())
+		{
+			if (Engine.Time == stop) timer.StopSure();
+			Engine.Frame();
+		}
+	}
+
+	public static ToolLevel Level(string text)
+	{
+		GameObject badge = new GameObject("Level");
+		Child(badge, "1").AddComponent<SpriteRenderer>();
+		Child(badge, "2").AddComponent<SpriteRenderer>();
+		ToolLevel tool = badge.AddComponent<ToolLevel>();
+		tool.TxtLevel = text;
+		return tool;
 	}
 
 	public static GameObject Child(GameObject parent, string name)
