@@ -75,6 +75,47 @@ public static class Scenes
 		return tool;
 	}
 
+	/// <summary>The word row, with SizeBox and Text set from TEXT's colon-separated letters and SetBox called.</summary>
+	public static HarfBox Word(string text)
+	{
+		GameObject row = new GameObject("HarfBox");
+		for (int box = 1; box <= 9; box++)
+		{
+			GameObject tile = Child(row, "Box" + box);
+			tile.AddComponent<SpriteRenderer>();
+			Child(tile, "TxtHarf").AddComponent<UILabel>();
+		}
+		HarfBox word = row.AddComponent<HarfBox>();
+		word.SizeBox = text.Split(':').Length;
+		word.Text = text;
+		word.SetBox();
+		return word;
+	}
+
+	/// <summary>One closed star, Star1, Star2 …, for each of LETTERS' colon-separated letters, on one BeachGame.</summary>
+	public static Yildiz[] Stars(string letters)
+	{
+		GameObject game = new GameObject("BeachGame");
+		game.AddComponent<BeachGame>();
+		string[] harf = letters.Split(':');
+		Yildiz[] stars = new Yildiz[harf.Length];
+		for (int index = 0; index < harf.Length; index++)
+		{
+			GameObject star = new GameObject("Star" + (index + 1));
+			star.AddComponent<BtnClick>();
+			star.AddComponent<BoxCollider>();
+			star.AddComponent<Animation>();
+			Child(star, "Fireworks").AddComponent<ParticleEmitter>();
+			Child(star, "TxtHarf").AddComponent<UILabel>().enabled = false;
+			Child(star, "Sekil").AddComponent<SpriteRenderer>();
+			Child(star, "YildizPuff").AddComponent<AudioSource>();
+			stars[index] = star.AddComponent<Yildiz>();
+			stars[index].Harf = harf[index];
+			stars[index].ParentGameObj = game;
+		}
+		return stars;
+	}
+
 	public static GameObject Child(GameObject parent, string name)
 	{
 		GameObject child = new GameObject(name);
