@@ -95,7 +95,7 @@ namespace UnityEngine
 			return null;
 		}
 
-		private static void Call(MonoBehaviour script, string name)
+		internal static void Call(MonoBehaviour script, string name)
 		{
 			MethodInfo method = FindMethod(script, name);
 			if (method != null) method.Invoke(script, null);

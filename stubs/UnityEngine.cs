@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -55,11 +54,8 @@ namespace UnityEngine
 		{
 			foreach (Component component in Components)
 			{
-				MethodInfo method = Engine.FindMethod(component, methodName);
-				if (component is MonoBehaviour && method != null)
-				{
-					method.Invoke(component, null);
-				}
+				MonoBehaviour script = component as MonoBehaviour;
+				if (script != null) Engine.Call(script, methodName);
 			}
 		}
 
