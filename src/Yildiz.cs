@@ -76,6 +76,8 @@ public class Yildiz : MonoBehaviour {
 
 	public void StarDown()
 	{
+		// A second call within the delay replaces the first, so a double tap opens the star once.
+		StopCoroutine("HarfWait");
 		StartCoroutine("HarfWait");
 
 		
@@ -109,7 +111,7 @@ public class Yildiz : MonoBehaviour {
 		UILabel LblHarf = transform.FindChild("TxtHarf").GetComponent<UILabel>();
 		
 		// A visible letter is hidden again and the star becomes tappable; a hidden one is revealed
-		// and takes the first free slot.
+		// and takes the first free slot, unless another star tapped within the delay took the last.
 		if(LblHarf.enabled)
 		{
 			LblHarf.enabled = false;
@@ -120,13 +122,18 @@ public class Yildiz : MonoBehaviour {
 		}
 		else
 		{
+            BeachGame TmpGame = ParentGameObj.GetComponent<BeachGame>();
+
+            if (TmpGame.AcikYildiz1 != string.Empty && TmpGame.AcikYildiz2 != string.Empty)
+            {
+                yield break;
+            }
+
 			LblHarf.enabled = true;
 
 			Opened = true;
 
 			GetComponent<BoxCollider>().enabled = false;
-
-            BeachGame TmpGame = ParentGameObj.GetComponent<BeachGame>();
 
             if (TmpGame.AcikYildiz1 == string.Empty)
             {

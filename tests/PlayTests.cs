@@ -60,15 +60,20 @@ public class PlayTests
 		Yildiz[] stars = Scenes.Stars("A:B:C");
 		BeachGame game = stars[0].ParentGameObj.GetComponent<BeachGame>();
 		Engine.Frame();
+		// A second tap within the 0.1 s delay does not close the star again.
+		Scenes.Tap(stars[0].gameObject);
 		Scenes.Tap(stars[0].gameObject);
 		Engine.Run(0.5);
 		Assert.True(stars[0].Opened);
 		Assert.True(stars[0].transform.FindChild("TxtHarf").GetComponent<UILabel>().enabled);
 		Assert.Equal("Star1", game.AcikYildiz1);
 		Assert.True(ColliderOn(stars[1]));
+		// Two stars tapped within the delay while one slot is free: only the first opens.
 		Scenes.Tap(stars[1].gameObject);
+		Scenes.Tap(stars[2].gameObject);
 		Engine.Run(0.5);
 		Assert.Equal("Star2", game.AcikYildiz2);
+		Assert.False(stars[2].Opened);
 		Assert.False(ColliderOn(stars[2]));
 		stars[2].gameObject.SendMessage("OnClick");
 		Engine.Run(0.5);
