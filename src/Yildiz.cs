@@ -20,7 +20,7 @@ public class Yildiz : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		particle = ((ParticleEmitter)transform.FindChild("Fireworks").GetComponent(typeof(ParticleEmitter)));
+		particle = (ParticleEmitter)transform.FindChild("Fireworks").GetComponent(typeof(ParticleEmitter));
 
 		GetComponent<BtnClick>().Events += BtnClickEvent;
 	}
@@ -35,7 +35,7 @@ public class Yildiz : MonoBehaviour {
 			particle.emit = false;
 		}
 
-        BeachGame ParentCS = ParentGameObj.GetComponent<BeachGame>();;
+        BeachGame ParentCS = ParentGameObj.GetComponent<BeachGame>();
 		
 		if(!KillObj)
 		{
@@ -88,10 +88,8 @@ public class Yildiz : MonoBehaviour {
 	
 	void BtnClickEvent(string param, Object obj)
 	{
-		GameObject objd = (GameObject)obj;
-		
 		// BtnClick may report clicks for other objects, so only this star's name is handled.
-		if(param == "OnClick" && objd.name == name)
+		if(param == "OnClick" && obj.name == name)
 		{
             BeachGame TmpGame = ParentGameObj.GetComponent<BeachGame>();
             // A new star opens only while one of the two slots is free.
