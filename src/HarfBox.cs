@@ -42,8 +42,8 @@ public class HarfBox : MonoBehaviour {
 		for(int index=0;index<SizeBox;index++){
 			// Relies on HarfBoxName holding at least SizeBox names. Before SetBox fills it, that
 			// depends on what the scene assigned.
-			UILabel mydeger=this.transform.FindChild (HarfBoxName[index]).transform.FindChild ("TxtHarf").GetComponent<UILabel>();
-			if(mydeger.enabled==false)
+			UILabel LblHarf=this.transform.FindChild (HarfBoxName[index]).transform.FindChild ("TxtHarf").GetComponent<UILabel>();
+			if(LblHarf.enabled==false)
 				return false;
 		}
 		return true;
@@ -55,11 +55,11 @@ public class HarfBox : MonoBehaviour {
 	/// </summary>
 	public bool VisibleHarf(string Harf){
 		for(int index=0;index<SizeBox;index++){
-			UILabel mydeger=this.transform.FindChild (HarfBoxName[index]).transform.FindChild ("TxtHarf").GetComponent<UILabel>();
+			UILabel LblHarf=this.transform.FindChild (HarfBoxName[index]).transform.FindChild ("TxtHarf").GetComponent<UILabel>();
 			// Skipping already enabled labels lets a second guess of the same letter reach the
 			// next copy instead of matching the first one again.
-			if(mydeger.text==Harf && mydeger.enabled==false){
-				mydeger.enabled=true;
+			if(LblHarf.text==Harf && LblHarf.enabled==false){
+				LblHarf.enabled=true;
 				return true;
 			}
 		}
@@ -88,72 +88,72 @@ public class HarfBox : MonoBehaviour {
 		// A field can hold more than one character, and VisibleHarf only matches a guess equal to
 		// the whole field.
 		string[] Deger = Text.Split (':');
-		UILabel mydeger;
+		UILabel LblHarf;
 		if (SizeBox == 1) {
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
 			HarfBoxName [0] = "Box1";
 		} else if (SizeBox == 2) {
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
 			HarfBoxName [0] = "Box1";
 			HarfBoxName [1] = "Box2";
 		} else if (SizeBox == 3) {
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
 			// HarfBoxName repeats the same order as the text assignments above, so index i always
 			// names the tile holding letter i. Keep the two lists in step when editing a case.
 			HarfBoxName [0] = "Box3";
 			HarfBoxName [1] = "Box1";
 			HarfBoxName [2] = "Box2";
 		} else if (SizeBox == 4) {
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
 			HarfBoxName [0] = "Box3";
 			HarfBoxName [1] = "Box1";
 			HarfBoxName [2] = "Box2";
 			HarfBoxName [3] = "Box4";
 		} else if (SizeBox == 5) {
-			mydeger = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [4];
+			LblHarf = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [4];
 			HarfBoxName [0] = "Box5";
 			HarfBoxName [1] = "Box3";
 			HarfBoxName [2] = "Box1";
 			HarfBoxName [3] = "Box2";
 			HarfBoxName [4] = "Box4";
 		} else if (SizeBox == 6) {
-			mydeger = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [4];
-			mydeger = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [5];
+			LblHarf = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [4];
+			LblHarf = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [5];
 			HarfBoxName [0] = "Box5";
 			HarfBoxName [1] = "Box3";
 			HarfBoxName [2] = "Box1";
@@ -161,20 +161,20 @@ public class HarfBox : MonoBehaviour {
 			HarfBoxName [4] = "Box4";
 			HarfBoxName [5] = "Box6";
 		} else if (SizeBox == 7) {
-			mydeger = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [4];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [5];
-			mydeger = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [6];
+			LblHarf = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [4];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [5];
+			LblHarf = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [6];
 			HarfBoxName [0] = "Box7";
 			HarfBoxName [1] = "Box5";
 			HarfBoxName [2] = "Box3";
@@ -183,22 +183,22 @@ public class HarfBox : MonoBehaviour {
 			HarfBoxName [5] = "Box4";
 			HarfBoxName [6] = "Box6";
 		} else if (SizeBox == 8) {
-			mydeger = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [4];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [5];
-			mydeger = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [6];
-			mydeger = this.transform.FindChild ("Box8").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [7];
+			LblHarf = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [4];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [5];
+			LblHarf = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [6];
+			LblHarf = this.transform.FindChild ("Box8").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [7];
 			HarfBoxName [0] = "Box7";
 			HarfBoxName [1] = "Box5";
 			HarfBoxName [2] = "Box3";
@@ -210,24 +210,24 @@ public class HarfBox : MonoBehaviour {
 		} else if (SizeBox == 9) {
 			// With nine letters the order is Box9, Box7, Box5, Box3, Box1, Box2, Box4, Box6, Box8:
 			// odd numbers descending, then even numbers ascending.
-			mydeger = this.transform.FindChild ("Box9").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [0];
-			mydeger = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [1];
-			mydeger = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [2];
-			mydeger = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [3];
-			mydeger = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [4];
-			mydeger = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [5];
-			mydeger = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [6];
-			mydeger = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [7];
-			mydeger = this.transform.FindChild ("Box8").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
-			mydeger.text = Deger [8];
+			LblHarf = this.transform.FindChild ("Box9").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [0];
+			LblHarf = this.transform.FindChild ("Box7").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [1];
+			LblHarf = this.transform.FindChild ("Box5").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [2];
+			LblHarf = this.transform.FindChild ("Box3").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [3];
+			LblHarf = this.transform.FindChild ("Box1").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [4];
+			LblHarf = this.transform.FindChild ("Box2").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [5];
+			LblHarf = this.transform.FindChild ("Box4").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [6];
+			LblHarf = this.transform.FindChild ("Box6").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [7];
+			LblHarf = this.transform.FindChild ("Box8").transform.FindChild ("TxtHarf").GetComponent<UILabel> ();
+			LblHarf.text = Deger [8];
 			HarfBoxName [0] = "Box9";
 			HarfBoxName [1] = "Box7";
 			HarfBoxName [2] = "Box5";
