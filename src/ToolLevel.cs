@@ -54,12 +54,12 @@ public class ToolLevel : MonoBehaviour
 				transform.FindChild("2").GetComponent<SpriteRenderer>().enabled=false;
 				transform.FindChild("2").GetComponent<SpriteRenderer>().enabled=true;
 				
-				string VAl = TxtLevel.Substring(1,1);
-				Sprite spr = (Sprite)Resources.Load("LevelSayi/" + VAl , typeof(Sprite));
+				string Sayi = TxtLevel.Substring(1,1);
+				Sprite spr = (Sprite)Resources.Load("LevelSayi/" + Sayi , typeof(Sprite));
 				transform.FindChild("1").GetComponent<SpriteRenderer>().sprite = spr;
 				
-				VAl = TxtLevel.Substring(0,1);
-				spr = (Sprite)Resources.Load("LevelSayi/" + VAl , typeof(Sprite));
+				Sayi = TxtLevel.Substring(0,1);
+				spr = (Sprite)Resources.Load("LevelSayi/" + Sayi , typeof(Sprite));
 				transform.FindChild("2").GetComponent<SpriteRenderer>().sprite = spr;
 			}
 		}
